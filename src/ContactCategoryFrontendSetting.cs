@@ -11,7 +11,7 @@ namespace Narwhal.FeAdmin.ContactManagement
 
         public override string Code => "ContactCategory";
 
-        public override string UrlPath => "contact-management/contact-categories";
+        public override string UrlPath => ContactMngConstants.ContactCategoryMngHref;
 
         /// <summary>
         /// Translation key lives under catalog-manager although the entry belongs to the

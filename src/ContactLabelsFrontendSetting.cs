@@ -12,10 +12,9 @@ namespace Narwhal.FeAdmin.ContactManagement
         public override string Code => "ContactLabels";
 
         /// <summary>
-        /// Must match ContactMngConstants.ContactLabelsMngHref, which repeats this path as its own
-        /// literal.
+        /// Taken from the route constant, so the menu entry and its route stay one path.
         /// </summary>
-        public override string UrlPath => "contact-management/contact-labels";
+        public override string UrlPath => ContactMngConstants.ContactLabelsMngHref;
 
         public override string LanguageCode => "menu.catalog-manager.contact-labels";
 

@@ -12,10 +12,9 @@ namespace Narwhal.FeAdmin.ContactManagement
         public override string Code => "rescontact";
 
         /// <summary>
-        /// Kept identical to ContactMngConstants.ResContactMngHref by hand; editing one without the
-        /// other splits the route.
+        /// Taken from the route constant, so the menu entry and its route stay one path.
         /// </summary>
-        public override string UrlPath => "contact-management/rescontacts";
+        public override string UrlPath => ContactMngConstants.ResContactMngHref;
 
         /// <summary>
         /// Unlike the partner entry, this key sits under the contact-management menu namespace.

@@ -15,10 +15,9 @@ namespace Narwhal.FeAdmin.ContactManagement
         public override string Code => "SupplierCategory";
 
         /// <summary>
-        /// Must match ContactMngConstants.SupplierCategoryMngHref; both literals need updating
-        /// together.
+        /// Taken from the route constant, so the menu entry and its route stay one path.
         /// </summary>
-        public override string UrlPath => "contact-management/supplier-categories";
+        public override string UrlPath => ContactMngConstants.SupplierCategoryMngHref;
 
         public override string LanguageCode => "menu.catalog-manager.res-partner.customer-supplier";
 

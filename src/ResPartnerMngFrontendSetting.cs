@@ -12,10 +12,9 @@ namespace Narwhal.FeAdmin.ContactManagement
         public override string Code => "respartner";
 
         /// <summary>
-        /// Must stay equal to ContactMngConstants.RespartnerMngHref; the two are separate literals
-        /// and nothing ties them together.
+        /// Taken from the route constant, so the menu entry and its route stay one path.
         /// </summary>
-        public override string UrlPath => "contact-management/respartners";
+        public override string UrlPath => ContactMngConstants.RespartnerMngHref;
 
         public override string LanguageCode => "menu.respartner.root";
 
